@@ -13,9 +13,9 @@ namespace ManagedClass
         private void ReleaseManager()
         {
             // A null manager fails this type test, so nothing is released.
-            if (_manager is IDisposable)
+            if (_manager is IDisposable disposable)
             {
-                ((IDisposable)_manager).Dispose();
+                disposable.Dispose();
             }
         }
 
